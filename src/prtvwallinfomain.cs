@@ -3,7 +3,6 @@ using System.Collections;
 using System.Xml;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Attributes;
 using System.Web;
 using Ramco.VW.RT.State;
 using System.Collections.Generic;

@@ -5,9 +5,7 @@ using System.Xml;
 
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls.HTMLControls;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.Web.Common;
 using Plf.Ramco.WebCallout.Interface;
 
                 namespace prtvwallinfo_

@@ -7,11 +7,7 @@ using System.Xml.XPath;
 using System.Web;
 
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.DataBroker;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Util;
-using Ramco.VW.RT.Web.Security.BusinessObjects;
-using Ramco.VW.RT.Core.Exceptions;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.State;
 using ArrayList = System.Collections.ArrayList;
