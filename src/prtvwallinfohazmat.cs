@@ -119,11 +119,7 @@ namespace prtvwallinfo_
             }
             catch (Exception ex)
             {
-                // Only the first slot of the array is filled, so string.Concat gives just that
-                // text.
-                string[] strParam = new string[5];
-                strParam[0] = "ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(string.Concat(strParam), "ILBO0010", ex.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -166,9 +162,7 @@ namespace prtvwallinfo_
             }
             catch (Exception ex)
             {
-                string[] strParam = new string[7];
-                strParam[0] = "ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(string.Concat(strParam), "ILBO0009" , ex.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009" , ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -190,9 +184,7 @@ namespace prtvwallinfo_
             }
             catch (Exception ex)
             {
-                string[] strParam = new string[5];
-                strParam[0] = "ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")";
-                FillMessageObject(string.Concat(strParam), "ILBO0006" , ex.Message);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006" , ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -211,9 +203,7 @@ namespace prtvwallinfo_
             }
             catch (Exception ex)
             {
-                string[] strParam = new string[1];
-                strParam[0] = "ep_ui_prf : PreProcess1()";
-                FillMessageObject(string.Concat(strParam), "ILBO0011" , ex.Message);
+                FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011" , ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -231,9 +221,7 @@ namespace prtvwallinfo_
             }
             catch (Exception ex)
             {
-                string[] strParam = new string[1];
-                strParam[0] = "ep_ui_prf : PreProcess2()";
-                FillMessageObject(string.Concat(strParam) , "ILBO0012" , ex.Message);
+                FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012" , ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -251,9 +239,7 @@ namespace prtvwallinfo_
             }
             catch (Exception ex)
             {
-                string[] strParam = new string[1];
-                strParam[0] = "ep_ui_prf : PreProcess3()";
-                FillMessageObject(string.Concat(strParam) , "ILBO0013" , ex.Message);
+                FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013" , ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
