@@ -130,7 +130,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("ep_ui_prf : PreProcess1()"), "ILBO0011", ex.Message);
+                FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -143,7 +143,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("ep_ui_prf : PreProcess2()"), "ILBO0012", ex.Message);
+                FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -156,7 +156,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("ep_ui_prf : PreProcess3()"), "ILBO0013", ex.Message);
+                FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -169,7 +169,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("ep_ui_prf : ResetControls()"), "ILBO0002", ex.Message);
+                FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -356,7 +356,7 @@ namespace prtvwallinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : InitializeControls()"), "ILBO0001", ex.Message);
+                FillMessageObject("prtvwallinfosal : InitializeControls()", "ILBO0001", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -368,7 +368,7 @@ namespace prtvwallinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : InitializeControls()"), "ILBO0001", ex.Message);
+                FillMessageObject("prtvwallinfosal : InitializeControls()", "ILBO0001", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -380,7 +380,7 @@ namespace prtvwallinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : InitializeControls()"), "ILBO0001", ex.Message);
+                FillMessageObject("prtvwallinfosal : InitializeControls()", "ILBO0001", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -392,7 +392,7 @@ namespace prtvwallinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : InitializeControls()"), "ILBO0001", ex.Message);
+                FillMessageObject("prtvwallinfosal : InitializeControls()", "ILBO0001", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -408,7 +408,7 @@ namespace prtvwallinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : InitializeControls()"), "ILBO0001", ex.Message);
+                FillMessageObject("prtvwallinfosal : InitializeControls()", "ILBO0001", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -420,7 +420,7 @@ namespace prtvwallinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : InitializeControls()"), "ILBO0001", ex.Message);
+                FillMessageObject("prtvwallinfosal : InitializeControls()", "ILBO0001", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -433,7 +433,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : ResetControls()"), "ILBO0002", ex.Message);
+                FillMessageObject("prtvwallinfosal : ResetControls()", "ILBO0002", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -446,7 +446,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : ResetControls()"), "ILBO0002", ex.Message);
+                FillMessageObject("prtvwallinfosal : ResetControls()", "ILBO0002", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -459,7 +459,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : ResetControls()"), "ILBO0002", ex.Message);
+                FillMessageObject("prtvwallinfosal : ResetControls()", "ILBO0002", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -472,7 +472,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : ResetControls()"), "ILBO0002", ex.Message);
+                FillMessageObject("prtvwallinfosal : ResetControls()", "ILBO0002", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -485,7 +485,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : ResetControls()"), "ILBO0002", ex.Message);
+                FillMessageObject("prtvwallinfosal : ResetControls()", "ILBO0002", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -498,7 +498,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : ResetControls()"), "ILBO0002", ex.Message);
+                FillMessageObject("prtvwallinfosal : ResetControls()", "ILBO0002", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -510,7 +510,7 @@ namespace prtvwallinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : AddViewInfo()"), "ILBO0003", ex.Message);
+                FillMessageObject("prtvwallinfosal : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -522,7 +522,7 @@ namespace prtvwallinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : AddViewInfo()"), "ILBO0003", ex.Message);
+                FillMessageObject("prtvwallinfosal : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -534,7 +534,7 @@ namespace prtvwallinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : AddViewInfo()"), "ILBO0003", ex.Message);
+                FillMessageObject("prtvwallinfosal : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -546,7 +546,7 @@ namespace prtvwallinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : AddViewInfo()"), "ILBO0003", ex.Message);
+                FillMessageObject("prtvwallinfosal : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -558,7 +558,7 @@ namespace prtvwallinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : AddViewInfo()"), "ILBO0003", ex.Message);
+                FillMessageObject("prtvwallinfosal : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -570,7 +570,7 @@ namespace prtvwallinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : AddViewInfo()"), "ILBO0003", ex.Message);
+                FillMessageObject("prtvwallinfosal : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -582,7 +582,7 @@ namespace prtvwallinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : AddViewInfo()"), "ILBO0003", ex.Message);
+                FillMessageObject("prtvwallinfosal : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -594,7 +594,7 @@ namespace prtvwallinfo_
             }
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : AddViewInfo()"), "ILBO0003", ex.Message);
+                FillMessageObject("prtvwallinfosal : AddViewInfo()", "ILBO0003", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1264,7 +1264,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess1()"), "ILBO0011", ex.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess1()", "ILBO0011", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1278,7 +1278,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess1()"), "ILBO0011", ex.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess1()", "ILBO0011", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1292,7 +1292,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess1()"), "ILBO0011", ex.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess1()", "ILBO0011", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1306,7 +1306,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess1()"), "ILBO0011", ex.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess1()", "ILBO0011", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1320,7 +1320,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception exx)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess1()"), "ILBO0011", exx.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess1()", "ILBO0011", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1334,7 +1334,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception exx)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess1()"), "ILBO0011", exx.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess1()", "ILBO0011", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1348,7 +1348,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess2()"), "ILBO0012", ex.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1362,7 +1362,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess2()"), "ILBO0012", ex.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1378,7 +1378,7 @@ namespace prtvwallinfo_
             {
                 // This hook reports under the PreProcess1 name and code ILBO0011, not PreProcess2
                 // and ILBO0012, so its message reads as coming from PreProcess1.
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess1()"), "ILBO0011", ex.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess1()", "ILBO0011", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1392,7 +1392,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess1()"), "ILBO0011", ex.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess1()", "ILBO0011", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1406,7 +1406,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess2()"), "ILBO0012", ex.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1420,7 +1420,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess2()"), "ILBO0012", ex.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1434,7 +1434,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception exx)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess2()"), "ILBO0012", exx.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1448,7 +1448,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception exx)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess2()"), "ILBO0012", exx.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess2()", "ILBO0012", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1462,7 +1462,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess3()"), "ILBO0013", ex.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1476,7 +1476,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess3()"), "ILBO0013", ex.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1492,7 +1492,7 @@ namespace prtvwallinfo_
             {
                 // Like PreProcess2_After_ExecuteService, this reports under PreProcess1 and
                 // ILBO0011 rather than PreProcess3 and ILBO0013.
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess1()"), "ILBO0011", ex.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess1()", "ILBO0011", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1506,7 +1506,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess1()"), "ILBO0011", ex.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess1()", "ILBO0011", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1520,7 +1520,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess3()"), "ILBO0013", ex.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1534,7 +1534,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception ex)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess3()"), "ILBO0013", ex.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1548,7 +1548,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception exx)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess3()"), "ILBO0013", exx.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
@@ -1562,7 +1562,7 @@ namespace prtvwallinfo_
 
             catch (System.Exception exx)
             {
-                FillMessageObject(String.Concat("prtvwallinfosal : PreProcess3()"), "ILBO0013", exx.Message);
+                FillMessageObject("prtvwallinfosal : PreProcess3()", "ILBO0013", exx.Message);
                 throw new System.Exception(exx.Message, exx);
             }
         }
