@@ -1442,8 +1442,7 @@ namespace prtvwallinfo_ {
 				// key "SessionManager". Outside a request, or when that entry is missing, this
 				// line fails, and the empty catch below absorbs the failure.
 				ISessionManager ISManager= (ISessionManager)HttpContext.Current.Session["SessionManager"] ;
-				IMessage IMsg;
-				IMsg=ISManager.GetMessageObject();
+				IMessage IMsg=ISManager.GetMessageObject();
 				// The same fixed "5" is passed for every message this class raises, whatever the
 				// step or error code.
 				IMsg.AddMessage(sErrNumber,sErrMessage,sMethod,string.Empty,"5");			

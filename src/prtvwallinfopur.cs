@@ -1738,12 +1738,10 @@ using Plf.Ramco.WebCallout.Interface;
 		{
 			try
 			{
-				ISessionManager ISManager;
-				System.Web.HttpContext context = System.Web.HttpContext.Current;
 				// The hooks get the session manager from the current request's session under the
 				// key "SessionManager". Outside a request, or when that entry is absent, this line
 				// or the next throws, and the empty catch below drops the message.
-				ISManager = (ISessionManager)context.Session["SessionManager"];
+				ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 				IMessage IMsg = ISManager.GetMessageObject();
 				// The last argument "5" is passed through as is. The empty string fills the fourth
 				// slot. The method label goes third and the error code first, so the entry

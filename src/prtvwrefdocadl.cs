@@ -2190,8 +2190,8 @@ namespace prtvwallinfo_
                 // This needs a current HTTP context with a session holding "SessionManager".
                 // Outside a request, or without that entry, the lookup fails and is silently
                 // ignored, so no message is recorded.
-                ISessionManager isManager = (ISessionManager)(System.Web.HttpContext.Current.Session["SessionManager"]);
-                IMessage message = isManager.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage message = ISManager.GetMessageObject();
                 // The last argument is a fixed string passed the same way for every error. The
                 // fourth argument is always empty.
                 message.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
