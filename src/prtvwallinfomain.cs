@@ -279,7 +279,7 @@ namespace prtvwallinfo_
 
 
 
-	#endregion CueSide Events
+	#endregion ILBO_Thick_Events
 #region "ILBO Constructors"
 		/// <summary>
 		/// The constructor stages rethrow without adding a session message. A failure here surfaces
@@ -1989,6 +1989,6 @@ namespace prtvwallinfo_
 		public prtvwallinfomain()
 		{
 		}
-		#endregion Custom Events
+		#endregion Events
 	}
 }
